@@ -109,7 +109,7 @@ namespace DeputyTranslationMod
 			// Reads Config.flareSalvoAmount.Value and several StaticValues from the character mod
 			// at the moment Awake runs, which is why the hard dependency on that mod must load
 			// first.
-			LanguageAPI.Add(languageToken + "SECONDARY_FLAREGUN_DESCRIPTION", $"Выстрелите ракету, наносящую <style=cIsDamage>{100f * ArsonistMod.Modules.StaticValues.flareStrongDamageCoefficient}%</style> урона в течение 5 секунд. Затем, ракета взрывается, нанося <style=cIsDamage>{100f * ArsonistMod.Modules.StaticValues.flareStrongDamageCoefficient}%</style> урона и запуская вспышки ({ArsonistMod.Modules.Config.flareSalvoAmount.Value}, наносящие по <style=cIsDamage>{100f * ArsonistMod.Modules.StaticValues.flareStrongChildDamageCoefficient}%</style> урона.", "RU");
+			LanguageAPI.Add(languageToken + "SECONDARY_FLAREGUN_DESCRIPTION", $"Выстрелите ракету, наносящую <style=cIsDamage>{100f * ArsonistMod.Modules.StaticValues.flareStrongDamageCoefficient}%</style> урона в течение 5 секунд. Затем, ракета взрывается, нанося <style=cIsDamage>{100f * ArsonistMod.Modules.StaticValues.flareStrongDamageCoefficient}%</style> урона и запуская вспышки ({ArsonistMod.Modules.Config.flareSalvoAmount.Value}), наносящие по <style=cIsDamage>{100f * ArsonistMod.Modules.StaticValues.flareStrongChildDamageCoefficient}%</style> урона.", "RU");
 
 			//Secondary - Punch
 			LanguageAPI.Add(languageToken + "SECONDARY_PUNCH_NAME", "Взрыв нульпункта", "RU");
@@ -133,7 +133,7 @@ namespace DeputyTranslationMod
 			LanguageAPI.Add(languageToken + "SPECIAL_MASOCHISM_DESCRIPTION", "При достижении порога " + Helpers.ImportantDesc("Выжидания") + ", Поджигатель начинает наносить сам себе периодический урон, но взамен получает " + Helpers.Healing("Вампиризм") + ". " + $"Не позднее, чем через {ArsonistMod.Modules.Config.masochismMaximumStack.Value} секунд, вы <style=cIsDamage>Сдетонируете</style>, а затем {Helpers.Downside("Перегреетесь")}." , "RU");
 
 
-			LanguageAPI.Add(languageToken + "KEYWORD_PASSIVE", "<style=cKeywordName>Жар/style>Навыки влияют на показатель жара. При максимальном показателе жара, Поджигатель Перегревается. Его навыки ослабляются, а их перезарядка становится дольше. Скорость охлаждения растёт со скоростью атаки. Выбранный вами основной навык влияет на шкалу жара. ", "RU");
+			LanguageAPI.Add(languageToken + "KEYWORD_PASSIVE", "<style=cKeywordName>Жар</style>Навыки влияют на показатель жара. При максимальном показателе жара, Поджигатель Перегревается. Его навыки ослабляются, а их перезарядка становится дольше. Скорость охлаждения растёт со скоростью атаки. Выбранный вами основной навык влияет на шкалу жара. ", "RU");
 			LanguageAPI.Add(languageToken + "KEYWORD_BASEGAUGE", "<style=cKeywordName>Стандартная шкала</style>Шкала жара увеличивается вместе с вашим уровнем и количеством предметов в инвентаре. Чем выше текущий показатель жара, тем быстрее вы охлаждаетесь.", "RU");
 			// blueDamageMultiplier is printed unscaled with an "х" suffix, so 1.5 reads "1.5х";
 			// unlike the gauge description above, it is not turned into a percent.

@@ -1,10 +1,11 @@
-// One test a job of ../shared/JOBS.md. The tests share R2API's and the character mod's static
+// One test a job of ../shared/JOBS.md, and one for the rule that every text balances its tags.
 // state, so they stay in one class, which xunit runs one test at a time.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using ArsonistMod.Modules;
 using DeputyTranslationMod;
 using R2API;
@@ -70,7 +71,7 @@ public class MainTests
 			var texts = AwakeAndReadRussian();
 			Config.flareSalvoAmount.Value = 9;
 
-			Assert.Contains("вспышки (7", texts[Token + "SECONDARY_FLAREGUN_DESCRIPTION"]);
+			Assert.Contains("вспышки (7),", texts[Token + "SECONDARY_FLAREGUN_DESCRIPTION"]);
 			Assert.Contains("<style=cIsDamage>225% урона", texts[Token + "PRIMARY_FIRESPRAY_DESCRIPTION"]);
 			Assert.Contains("на 6,5 секунд", texts[Token + "SPECIAL_MASOCHIST_DESCRIPTION"]);
 			Assert.Contains("через 10 секунд", texts[Token + "SPECIAL_MASOCHISM_DESCRIPTION"]);
@@ -109,5 +110,27 @@ public class MainTests
 		var texts = AwakeAndReadRussian();
 		Assert.Same(texts, LanguageAPI.GetTexts("RU"));
 		Assert.False(LanguageAPI.GetTexts("en").ContainsKey(Token + "NAME"));
+	}
+
+	[Fact]
+	public void EveryTextHasItsTagsAndParenthesesBalanced()
+	{
+		foreach (var text in AwakeAndReadRussian())
+		{
+			var open = new Stack<string>();
+			foreach (Match mark in Regex.Matches(text.Value, @"<(/?)(style|color)\b[^>]*>|[()]"))
+			{
+				var kind = mark.Value.Length == 1 ? "(" : mark.Groups[2].Value;
+				if (mark.Value == ")" || mark.Groups[1].Value == "/")
+				{
+					Assert.True(open.Count > 0 && open.Pop() == kind, $"{text.Key} closes {mark.Value} unopened");
+				}
+				else
+				{
+					open.Push(kind);
+				}
+			}
+			Assert.True(open.Count == 0, $"{text.Key} leaves {string.Join(", ", open)} open");
+		}
 	}
 }
