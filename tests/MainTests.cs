@@ -1,5 +1,5 @@
 // One test a job of ../shared/JOBS.md, and one for the rule that every text balances its tags.
-// state, so they stay in one class, which xunit runs one test at a time.
+// The tests share R2API's and the character mod's static state, so they stay in one class, which xunit runs one test at a time.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
